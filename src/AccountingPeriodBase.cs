@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
-using Welririx.Util;
 
 namespace Welririx.Resources
 {

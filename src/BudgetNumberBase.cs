@@ -1,12 +1,10 @@
 namespace Welririx.Resources
 {
     using Welririx.Cashiering;
-    using Welririx.Collections;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Search;
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Schema;

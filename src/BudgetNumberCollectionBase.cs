@@ -5,11 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Configuration;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Attributes;
-using Welririx.Core.Localization;
 using Welririx.Resources;
 
 namespace Welririx.Resources

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging;
 
 namespace Welririx.Resources
 {

@@ -7,12 +7,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.DAO;
-using Welririx.Core.Collections;
-using Welririx.Core.Transactions;
-using Welririx.Core.SystemServices.Logging;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.RuleSarissa;
 
 namespace Welririx.Resources
 {

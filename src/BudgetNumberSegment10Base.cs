@@ -8,12 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.DAO;
-using Welririx.Core.Collections;
-using Welririx.Core.Transactions;
-using Welririx.Core.SystemServices.Logging;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.RuleSarissa;
 
 namespace Welririx.Resources
 {

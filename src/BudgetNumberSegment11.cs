@@ -1,15 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Formula;
-using Welririx.Core.ObjectEmitter;
-using Welririx.Core.Threading;
 using Welririx.Core.Data;
-using Welririx.Core.MetaData;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Transaction;
 
 namespace Welririx.Resources 
 {

@@ -4,15 +4,9 @@ using System.Runtime.Serialization;
 using System.Runtime.Versioning;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Formula;
-using Welririx.Core.ObjectEmitter;
-using Welririx.Core.Threading;
 using Welririx.Core.Data;
-using Welririx.Core.MetaData;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business; 
-using Welririx.Core.Transaction;
-using Welririx.Core.ComponentCode;
 
 namespace Welririx.Resources 
 {

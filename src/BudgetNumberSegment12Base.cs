@@ -2,7 +2,6 @@ namespace Welririx.Resources
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Runtime.CompilerServices;
     using Welririx.Core;

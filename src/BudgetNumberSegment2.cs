@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Audit;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.XmlSerializationAssist;
-using Welririx.Core.Serialization;
 
 namespace Welririx.Resources
 {

@@ -7,12 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using RM = Welririx.Resources;
-using Welririx.Core.Cryptography;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing;
-using Welririx.Core.Serialization;
-using Welririx.Core.Validation;
-using Welririx.Core.XmlSerializationAssist;
 
 namespace Welririx.Resources
 {

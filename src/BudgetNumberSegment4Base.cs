@@ -6,8 +6,6 @@ namespace Welririx.Resources
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Access;
-	using Welririx.Core.Persistence;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 

@@ -2,18 +2,14 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Data.Odbc;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Security.Principal;
 using System.Security.Cryptography;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.ComponentCode;
-using Welririx.Common;
 
 namespace Welririx.Resources
 {

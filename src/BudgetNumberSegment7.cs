@@ -5,10 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Utility.ExceptionManagement;
-using Welririx.Utility.Logging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Server;
 
 namespace Welririx.Resources
 {

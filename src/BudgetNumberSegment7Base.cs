@@ -4,14 +4,9 @@ using System.Runtime.Serialization;
 using System.Resources;
 
 using Welririx.Core;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Message;
 using Welririx.Core.Attributes;
-using Welririx.Utility.Logging;
-using Welririx.Utility.ExceptionManagement;
-using Welririx.Utility.XMLUtility;
 
 namespace Welririx.Resources
 {

@@ -2,9 +2,7 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Font.SqlClientWrapper;
 using System.Runtime.Serialization;
 using Microsoft.Win32;
 

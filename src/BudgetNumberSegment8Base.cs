@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Data;
-using Welririx.Font.SqlClientWrapper;
 using Microsoft.Win32;
 
 namespace Welririx.Resources

@@ -2,7 +2,6 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Cloning;
 using Welririx.Core.Data;
 
 namespace Welririx.Resources

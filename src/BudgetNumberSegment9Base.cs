@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Cloning;
 using Welririx.Core.Data;
 
 using BudgetNumberSegment9BaseData = Welririx.Resources.BudgetNumberSegment9Base.BudgetNumberSegment9BaseData;

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;

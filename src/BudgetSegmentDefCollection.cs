@@ -21,7 +21,7 @@ namespace Welririx.Resources
 	/// </remarks>
   /// 
 	[Serializable]
-  public class BudgetSegmentDefCollection: BudgetSegmentDefCollectionBase
+  public class BudgetSegmentDefCollection: BudgetSegmentDefCollectionBase, IBudgetSegmentDefCollection
 	{
 		/// <summary>Standard Constructor</summary>
 		public BudgetSegmentDefCollection() : base()

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Logging;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;

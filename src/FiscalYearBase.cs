@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Query;
 
 using Welririx.Resources;
 
@@ -40,8 +39,8 @@ namespace Welririx.Resources
 		{
 			get
 			{
-				IComponent oAccountingPeriods;
-				Result oResult = GetChild("Welririx.Resources.AccountingPeriodCollection", "AccountingPeriods", out oAccountingPeriods);
+				IComponent oAccountingPeriods = null;
+				Result oResult = GetChild("Welririx.Resources.AccountingPeriodCollection", "AccountingPeriods", ref oAccountingPeriods);
 				if (oResult[0].Code == (long)Welririx.Resources.DBResultCode.SuccessLoadObjectNew)
 				{
 					((IAccountingPeriodCollectionBase)(IAccountingPeriodCollection)oAccountingPeriods).FiscalYear = _fiscalYearBaseData.FISCALYEARKEY;

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Logging;
-using Welririx.Resources.Validations;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;

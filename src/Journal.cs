@@ -7,13 +7,9 @@ namespace Welririx.Resources
     using System.Collections;
     
     using Welririx.Core;
-    using Welririx.Core.Context;
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
-    using Welririx.Core.Errors;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
-    using Welririx.ExceptionFramework;
 
 
     /// <summary>

@@ -4,11 +4,8 @@ namespace Welririx.Resources
     using System.Runtime.Serialization;
     
     using Welririx.Core;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Errors;
-    using Welririx.ExceptionFramework;
 
     /// <summary>
     ///Class  <see cref="JournalCollection"/>

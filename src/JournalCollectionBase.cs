@@ -5,13 +5,9 @@ namespace Welririx.Resources
     using System.Runtime.Serialization;
     
     using Welririx.Core;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-    using Welririx.Core.Context;
     using Welririx.Core.Data;
-    using Welririx.Core.Errors;
-    using Welririx.ExceptionFramework;
 
     /// <summary>
     ///Class  <see cref="JournalCollectionBase"/>

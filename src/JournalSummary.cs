@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Query;
 
 using System.CodeDom.Compiler;
 using Welririx.Core.Data.Engine;

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Query;
 using System.CodeDom.Compiler;
 using Welririx.Core.Data.Engine;
 using Welririx.Core.Attributes;
@@ -15,7 +14,7 @@ using Welririx.Core.Attributes;
 namespace Welririx.Resources
 {
     [System.CodeDom.Compiler.GeneratedCode("Example Vendor - Example Product Rev 8.4.0.0", "8.4.0.0")]
-    public class JournalSummaryCollectionBase : ComponentCollection, IJournalSummaryCollectionBase
+    public class JournalSummaryCollectionBase : Welririx.Core.Business.ComponentCollection, IJournalSummaryCollectionBase
     {
         JournalSummaryBase.JournalSummaryBaseData _journalSummaryBaseData = new JournalSummaryBase.JournalSummaryBaseData();
 

@@ -1,0 +1,332 @@
+-- Schema of the Resources module for PostgreSQL: one table per component schema, a ZEQ_ sequence per
+-- numbered key, the null record of each table whose schema has one, and the journal summary procedure.
+-- Key 1 (or CODE ' ') is the null record's, so every sequence starts at 2.
+SET client_min_messages = warning;
+DROP SCHEMA IF EXISTS RESOURCES CASCADE;
+CREATE SCHEMA RESOURCES;
+
+CREATE SEQUENCE RESOURCES.ZEQ_ACCOUNTINGPERIOD START WITH 2;
+CREATE TABLE RESOURCES.ACCOUNTINGPERIOD (
+    ACCOUNTINGPERIODKEY integer PRIMARY KEY,
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    FISCALYEARKEY integer,
+    YEARENDADJPERIODFLAG varchar(1),
+    MODBY varchar(30),
+    MODDTTM timestamp,
+    PERIOD integer,
+    STARTDATE timestamp
+);
+
+CREATE SEQUENCE RESOURCES.ZEQ_BUDGETNUMBER START WITH 2;
+CREATE TABLE RESOURCES.BUDGETNUMBER (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    BUDGETNUMBERKEY integer PRIMARY KEY,
+    CODE varchar(50) UNIQUE,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp,
+    SEGMENT1 varchar(50),
+    SEGMENT10 varchar(10),
+    SEGMENT11 varchar(10),
+    SEGMENT12 varchar(10),
+    SEGMENT13 varchar(10),
+    SEGMENT14 varchar(10),
+    SEGMENT15 varchar(10),
+    SEGMENT2 varchar(10),
+    SEGMENT3 varchar(10),
+    SEGMENT4 varchar(10),
+    SEGMENT5 varchar(10),
+    SEGMENT6 varchar(10),
+    SEGMENT7 varchar(10),
+    SEGMENT8 varchar(10),
+    SEGMENT9 varchar(10)
+);
+INSERT INTO RESOURCES.BUDGETNUMBER (BUDGETNUMBERKEY) VALUES (1);
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT1 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(50) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT1 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT10 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT10 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT11 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT11 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT12 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT12 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT13 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT13 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT14 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT14 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT15 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT15 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT2 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT2 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT3 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT3 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT4 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT4 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT5 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT5 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT6 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT6 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT7 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT7 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT8 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT8 (CODE) VALUES (' ');
+
+CREATE TABLE RESOURCES.BUDGETNUMBERSEGMENT9 (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    CODE varchar(10) PRIMARY KEY,
+    DESCRIPT varchar(300),
+    EFFDATE timestamp,
+    EXPDATE timestamp,
+    MODBY varchar(30),
+    MODDTTM timestamp
+);
+INSERT INTO RESOURCES.BUDGETNUMBERSEGMENT9 (CODE) VALUES (' ');
+
+CREATE SEQUENCE RESOURCES.ZEQ_BUDGETSEGMENTDEF START WITH 2;
+CREATE TABLE RESOURCES.BUDGETSEGMENTDEF (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    BUDGETSEGMENTDEFKEY integer PRIMARY KEY,
+    DESCRIPTION varchar(50),
+    MODBY varchar(30),
+    MODDTTM timestamp,
+    LENGTH integer,
+    POSITION integer,
+    SEPARATOR varchar(1),
+    TOTALLENGTH integer
+);
+INSERT INTO RESOURCES.BUDGETSEGMENTDEF (BUDGETSEGMENTDEFKEY) VALUES (1);
+
+CREATE SEQUENCE RESOURCES.ZEQ_FISCALYEAR START WITH 2;
+CREATE TABLE RESOURCES.FISCALYEAR (
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    FISCALYEAR integer,
+    FISCALYEARKEY integer PRIMARY KEY,
+    MODBY varchar(30),
+    MODDTTM timestamp,
+    PERIODTYPE integer,
+    STARTDATE timestamp,
+    YEARENDADJPERIODFLAG varchar(1)
+);
+
+CREATE SEQUENCE RESOURCES.ZEQ_JOURNAL START WITH 2;
+CREATE TABLE RESOURCES.JOURNAL (
+    ACCOUNTINGPERIOD integer,
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    AMOUNT numeric,
+    CREDITBUDGETNUMBERKEY integer,
+    DEBITBUDGETNUMBERKEY integer,
+    DESCRIPTION varchar(300),
+    FISCALYEAR integer,
+    MULTIDISTRIBUTIOLNALFLAG varchar(1),
+    TAXINCLUSIVEFLAG varchar(1),
+    JOURNALKEY bigint PRIMARY KEY,
+    JOURNALRUNKEY integer,
+    JOURNALSUMMARYKEY bigint,
+    MODBY varchar(30),
+    MODDTTM timestamp,
+    ORIGIN varchar(1),
+    TRANSACTIONBY varchar(30),
+    TRANSACTIONDTTM timestamp,
+    TRANSACTIONNUMBER bigint
+);
+INSERT INTO RESOURCES.JOURNAL (JOURNALKEY) VALUES (1);
+
+CREATE SEQUENCE RESOURCES.ZEQ_JOURNALSUMMARY START WITH 2;
+CREATE TABLE RESOURCES.JOURNALSUMMARY (
+    ACCOUNTINGPERIOD integer,
+    ADDBY varchar(30),
+    ADDDTTM timestamp,
+    AMOUNT numeric,
+    CREDITBUDGETNUMBER integer,
+    DEBITBUDGETNUMBER integer,
+    FISCALYEAR integer,
+    FROMDATETIME timestamp,
+    JOURNALSUMMARYKEY bigint PRIMARY KEY,
+    MODBY varchar(30),
+    MODDTTM timestamp,
+    TODATETIME timestamp
+);
+INSERT INTO RESOURCES.JOURNALSUMMARY (JOURNALSUMMARYKEY) VALUES (1);
+-- Groups the journals whose transaction date lies in the range (a missing bound sets no limit on that side)
+-- and that no summary holds yet by fiscal year, period, credit and debit budget number; inserts one summary
+-- per group with the summed amount and the range, links the group's journals to it, and returns the new rows.
+CREATE FUNCTION RESOURCES.usp_JournalSummary(FromDateTime timestamp DEFAULT NULL, ToDateTime timestamp DEFAULT NULL)
+RETURNS SETOF RESOURCES.JOURNALSUMMARY LANGUAGE plpgsql AS $$
+DECLARE
+    grp record;
+    newKey bigint;
+BEGIN
+    FOR grp IN
+        SELECT j.FISCALYEAR, j.ACCOUNTINGPERIOD, j.CREDITBUDGETNUMBERKEY, j.DEBITBUDGETNUMBERKEY, SUM(j.AMOUNT) AS AMOUNT
+        FROM RESOURCES.JOURNAL j
+        WHERE j.JOURNALKEY <> 1 AND COALESCE(j.JOURNALSUMMARYKEY, 1) = 1
+          AND (FromDateTime IS NULL OR j.TRANSACTIONDTTM >= FromDateTime)
+          AND (ToDateTime IS NULL OR j.TRANSACTIONDTTM <= ToDateTime)
+        GROUP BY j.FISCALYEAR, j.ACCOUNTINGPERIOD, j.CREDITBUDGETNUMBERKEY, j.DEBITBUDGETNUMBERKEY
+        ORDER BY j.FISCALYEAR, j.ACCOUNTINGPERIOD, j.CREDITBUDGETNUMBERKEY, j.DEBITBUDGETNUMBERKEY
+    LOOP
+        newKey := nextval('RESOURCES.ZEQ_JOURNALSUMMARY');
+        INSERT INTO RESOURCES.JOURNALSUMMARY (JOURNALSUMMARYKEY, FISCALYEAR, ACCOUNTINGPERIOD, CREDITBUDGETNUMBER,
+            DEBITBUDGETNUMBER, AMOUNT, FROMDATETIME, TODATETIME, ADDBY, ADDDTTM, MODBY, MODDTTM)
+        VALUES (newKey, grp.FISCALYEAR, grp.ACCOUNTINGPERIOD, grp.CREDITBUDGETNUMBERKEY, grp.DEBITBUDGETNUMBERKEY,
+            grp.AMOUNT, FromDateTime, ToDateTime, current_user, localtimestamp, current_user, localtimestamp);
+        UPDATE RESOURCES.JOURNAL j SET JOURNALSUMMARYKEY = newKey
+        WHERE j.JOURNALKEY <> 1 AND COALESCE(j.JOURNALSUMMARYKEY, 1) = 1
+          AND (FromDateTime IS NULL OR j.TRANSACTIONDTTM >= FromDateTime)
+          AND (ToDateTime IS NULL OR j.TRANSACTIONDTTM <= ToDateTime)
+          AND j.FISCALYEAR IS NOT DISTINCT FROM grp.FISCALYEAR
+          AND j.ACCOUNTINGPERIOD IS NOT DISTINCT FROM grp.ACCOUNTINGPERIOD
+          AND j.CREDITBUDGETNUMBERKEY IS NOT DISTINCT FROM grp.CREDITBUDGETNUMBERKEY
+          AND j.DEBITBUDGETNUMBERKEY IS NOT DISTINCT FROM grp.DEBITBUDGETNUMBERKEY;
+        RETURN QUERY SELECT * FROM RESOURCES.JOURNALSUMMARY WHERE JOURNALSUMMARYKEY = newKey;
+    END LOOP;
+END
+$$;
