@@ -59,8 +59,7 @@ namespace Welririx.Core.Data
 	internal class SqlSelect
 	{
 		private readonly SchemaTable m_base;
-		private readonly List<string> m_columns = new List<string>();
-		private readonly List<string> m_names = new List<string>();
+		private readonly List<Tuple<string, string, bool>> m_columns = new List<Tuple<string, string, bool>>();
 		private readonly List<string> m_joins = new List<string>();
 		private readonly Dictionary<string, string> m_aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		private readonly List<string> m_where = new List<string>();
@@ -78,12 +77,25 @@ namespace Welririx.Core.Data
 			return name;
 		}
 
+		// A column of the base table keeps its plain name; a joined column of the same name gets a number.
 		private void Select(string expression, string name)
 		{
-			string unique = name;
-			for (int i = 1; m_names.Contains(unique); i++) unique = name + i;
-			m_names.Add(unique);
-			m_columns.Add(expression + " AS \"" + unique + "\"");
+			m_columns.Add(Tuple.Create(expression, name, expression.StartsWith(BaseAlias + ".")));
+		}
+
+		private IEnumerable<string> SelectList()
+		{
+			var names = new List<string>(m_columns.Where(c => c.Item3).Select(c => c.Item2));
+			foreach (Tuple<string, string, bool> column in m_columns)
+			{
+				string name = column.Item2;
+				if (!column.Item3)
+				{
+					for (int i = 1; names.Contains(name); i++) name = column.Item2 + i;
+					names.Add(name);
+				}
+				yield return column.Item1 + " AS \"" + name + "\"";
+			}
 		}
 
 		public void SelectAllColumns()
@@ -197,7 +209,7 @@ namespace Welririx.Core.Data
 
 		public string Sql
 		{
-			get { return "SELECT " + string.Join(", ", m_columns) + From + (m_order.Count > 0 ? " ORDER BY " + string.Join(", ", m_order) : ""); }
+			get { return "SELECT " + string.Join(", ", SelectList()) + From + (m_order.Count > 0 ? " ORDER BY " + string.Join(", ", m_order) : ""); }
 		}
 
 		public string CountSql { get { return "SELECT COUNT(*)" + From; } }
