@@ -71,7 +71,7 @@ namespace Welririx.Resources
             oDBOperativeList.Add(new IDOperativeByCommonID(sProductFamily, "Journal.JournalKey"));
 
             oDBOperativeListFilters.Add(new IDOperativeByCommonID(sProductFamily,
-                                                "Journal.FiscalYear", ComparisonOperator.Greater,
+                                                "Journal.FiscalYear", ComparisonOperator.GreaterThanOrEqual,
                                                 p_iFiscalYear));
 
             //Create a schema ......

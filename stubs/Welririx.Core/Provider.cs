@@ -81,7 +81,7 @@ namespace Welririx.Core.Data
 			}
 			else
 			{
-				m_transaction.Save(name);
+				m_transaction.Save(Quoted(name));
 			}
 			m_names.Add(name);
 		}
@@ -97,7 +97,7 @@ namespace Welririx.Core.Data
 			}
 			else
 			{
-				m_transaction.Release(name);
+				m_transaction.Release(Quoted(name));
 				m_names.RemoveRange(level, m_names.Count - level);
 			}
 		}
@@ -113,11 +113,13 @@ namespace Welririx.Core.Data
 			}
 			else
 			{
-				m_transaction.Rollback(name);
-				m_transaction.Release(name);
+				m_transaction.Rollback(Quoted(name));
+				m_transaction.Release(Quoted(name));
 				m_names.RemoveRange(level, m_names.Count - level);
 			}
 		}
+
+		private static string Quoted(string name) { return "\"" + name.Replace("\"", "\"\"") + "\""; }
 
 		private int Level(string name)
 		{

@@ -9,7 +9,7 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.Core.Data
 {
-	public enum ComparisonOperator { Equal, Equals, NotEqual, Greater, GreaterThan, GreaterThanOrEqual, LessOrEqual, LessThanOrEqual }
+	public enum ComparisonOperator { Equal, Equals, NotEqual, GreaterThan, GreaterThanOrEqual, LessOrEqual, LessThanOrEqual }
 
 	public enum OrderByDirection { Ascending, Descending }
 
@@ -181,7 +181,6 @@ namespace Welririx.Core.Data
 			switch (op.Comparison)
 			{
 				case ComparisonOperator.NotEqual: comparison = " <> "; break;
-				case ComparisonOperator.Greater:
 				case ComparisonOperator.GreaterThan: comparison = " > "; break;
 				case ComparisonOperator.GreaterThanOrEqual: comparison = " >= "; break;
 				case ComparisonOperator.LessOrEqual:
