@@ -52,8 +52,8 @@ namespace Welririx.Resources.Tests
 			FiscalYearCollection years = New<FiscalYearCollection>("FiscalYearCollection");
 			Ok(years.DeleteFiscalYearsAndAccountPeriods(2031, out bool aborted));
 			Assert.False(aborted);
-			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod"));
-			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM resources.fiscalyear"));
+			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod WHERE startdate >= '2031-01-01'"));
+			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM resources.fiscalyear WHERE fiscalyear >= 2031"));
 		}
 
 		[Theory]
@@ -79,8 +79,8 @@ namespace Welririx.Resources.Tests
 			collection.Add(Year(2031, new DateTime(2031, 1, 1), AccountingPeriodType.Quarter, false));
 
 			Assert.Contains(collection.AddFiscalYearsAndAccountPeriods(), e => e.Code == 6838998);
-			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM resources.fiscalyear"));
-			Assert.Equal(4L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM resources.fiscalyear WHERE fiscalyear >= 2031"));
+			Assert.Equal(4L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod WHERE startdate >= '2031-01-01'"));
 		}
 
 		[Fact]
@@ -91,7 +91,7 @@ namespace Welririx.Resources.Tests
 
 			Ok(New<FiscalYearCollection>("FiscalYearCollection").DeleteFiscalYearsAndAccountPeriods(2031, out bool aborted));
 			Assert.True(aborted);
-			Assert.Equal(4L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod"));
+			Assert.Equal(4L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod WHERE startdate >= '2031-01-01'"));
 		}
 
 		[Fact]

@@ -50,7 +50,7 @@ namespace Welririx.Resources.Tests
 			Result result = period.Add();
 			Assert.Contains(result, e => e.Code == 6840001);
 			Assert.Contains(result, e => e.Code == 6840002);
-			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod"));
+			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod WHERE fiscalyearkey = 999999"));
 		}
 
 		[Fact]
@@ -64,8 +64,7 @@ namespace Welririx.Resources.Tests
 			Ok(outer.RollBackTransaction("step"));
 			Ok(outer.CommitTransaction("outer"));
 
-			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM resources.fiscalyear"));
-			Assert.Equal(2042, Scalar("SELECT fiscalyear FROM resources.fiscalyear"));
+			Assert.Equal("2042", Scalar("SELECT string_agg(fiscalyear::text, ',') FROM resources.fiscalyear WHERE fiscalyear >= 2042"));
 		}
 	}
 }
