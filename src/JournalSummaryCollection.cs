@@ -116,13 +116,13 @@ namespace Welririx.Resources
                         command.CommandType = System.Data.CommandType.StoredProcedure;
                         command.Connection = oUserDataProvider.Connection;
 
-                        // When loadCollection is false, the command is built but no reader is
-                        // created here.
+                        // The reader runs the procedure in both cases; its rows are mapped only
+                        // when loadCollection is set, else it is closed unread.
+                        IDataReader reader = null;
+                        oReturnValue = oReturnValue + oDataEngine.CreateDataReader(command, parameters, null, ref reader);
+
                         if (loadCollection) // i.e. load collection into memory.
                         {
-
-                            IDataReader reader = null;
-                            oReturnValue = oReturnValue + oDataEngine.CreateDataReader(command, parameters, null, ref reader);
 
                             if (oReturnValue.IsSuccess)
                             {
@@ -136,6 +136,10 @@ namespace Welririx.Resources
                                     ServerApplication.LogEntry("JournalSummaryCollection:GenerateInternalJournalSummary()", ResultSeverity.Information, 0, string.Format("Finished generate internal journal summary process based on from {0} and to {1} dates, with load collection option set to '{2}', and total loaded records of {3}", fromDateTime.ToString(), toDateTime.ToString(), loadCollection.ToString(), this.Count.ToString()));
                                 }
                             }
+                        }
+                        else if (reader != null)
+                        {
+                            reader.Dispose();
                         }
                     }
                 }
