@@ -109,12 +109,17 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>One child per row, its columns taken by name.</summary>
+		/// <summary>One child per row, its columns taken by name; the table's null record left out.</summary>
 		protected internal Result MakeItemList(DataTable table)
 		{
 			m_items.Clear();
+			bool hasNullRec = Schema.HasNullRec && table.Columns.Contains(KeyColumn);
 			foreach (DataRow row in table.Rows)
 			{
+				if (hasNullRec && row[KeyColumn].Equals(NullRecordKey(row[KeyColumn])))
+				{
+					continue;
+				}
 				Component item = ServerApplication.NewComponent(ChildMoniker, UserInfo) as Component;
 				if (item == null)
 				{
