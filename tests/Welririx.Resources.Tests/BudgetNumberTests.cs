@@ -57,10 +57,13 @@ namespace Welririx.Resources.Tests
 			Ok(number.Add());
 			Assert.Equal(("A-B.C", "A", "B", "C"), (Stored("code", number), Stored("segment1", number), Stored("segment2", number), Stored("segment3", number)));
 
-			number.Description = "Office supplies";
-			Ok(number.ModifyBudgetNumber());
-			Assert.Equal("Office supplies", Stored("descript", number));
-			Ok(number.Delete());
+			BudgetNumber loaded = New<BudgetNumber>("BudgetNumber");
+			loaded.Code = "A-B.C";
+			Ok(loaded.LoadByID());
+			loaded.Description = "Office supplies";
+			Ok(loaded.ModifyBudgetNumber());
+			Assert.Equal(("Office supplies", "A"), (Stored("descript", number), Stored("segment1", number)));
+			Ok(loaded.Delete());
 			Assert.Null(Stored("code", number));
 		}
 
