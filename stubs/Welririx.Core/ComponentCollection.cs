@@ -67,8 +67,7 @@ namespace Welririx.Core.Business
 		public Result Load(DBOperativeCollection where) { return Load(null, where, null); }
 		public Result Load(DBOperativeCollection select, DBOperativeCollection where) { return Load(select, where, null); }
 
-		/// <summary>Every column of the table, for the rows that match the non-null filters and the operatives;
-		/// the table's null record left out.</summary>
+		/// <summary>Every column of the table, for the rows that match the non-null filters and the operatives.</summary>
 		public Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy)
 		{
 			try
@@ -85,11 +84,6 @@ namespace Welririx.Core.Business
 				foreach (IDOperativeByCommonID op in where ?? new DBOperativeCollection())
 				{
 					query.AddWhere(op);
-				}
-				if (table.HasNullRec)
-				{
-					object nullKey = NullRecordKey(UnderlyingDataStore.GetValue(KeyColumn));
-					query.Where(query.BaseAlias + "." + SqlNames.Quote(KeyColumn) + " <> " + query.Parameter(nullKey));
 				}
 				foreach (IDOperativeByCommonID op in (orderBy ?? new DBOperativeCollection()).Concat(m_orderBy))
 				{
