@@ -321,13 +321,13 @@ namespace Welririx.Core.Business
 				}
 				SchemaTable table = Schema;
 				IComponentData data = UnderlyingDataStore;
-				List<string> columns = table.Columns.Keys.Where(c => c != KeyColumn && data.IsDirty(c)).ToList();
-				if (columns.Count == 0)
+				Func<List<string>> dirty = () => table.Columns.Keys.Where(c => c != KeyColumn && data.IsDirty(c)).ToList();
+				if (dirty().Count == 0)
 				{
 					return Result.Success;
 				}
 				Stamp("MODBY", "MODDTTM");
-				columns = table.Columns.Keys.Where(c => c != KeyColumn && data.IsDirty(c)).ToList();
+				List<string> columns = dirty();
 				var query = new SqlSelect(table);
 				string sets = string.Join(", ", columns.Select(c => SqlNames.Quote(c) + " = " + query.Parameter(data.IsNull(c) ? null : data.GetValue(c))));
 				int rows = UserInfo.GetProvider().Execute("UPDATE " + table.SqlName + " SET " + sets + " WHERE " + SqlNames.Quote(KeyColumn) + " = " + query.Parameter(KeyValue), query.Parameters);

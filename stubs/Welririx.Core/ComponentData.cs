@@ -24,17 +24,15 @@ namespace Welririx.Core.Business
 		void CopyFrom(IComponentData other);
 	}
 
+	/// <summary>A row whose state can be saved; nothing here saves it.</summary>
 	public interface IOriginator<T>
 	{
-		T CreateMemento();
-		void SetMemento(T memento);
 	}
 
 	/// <summary>A saved copy of a component's row.</summary>
 	[Serializable]
 	public class ComponentDataMemento
 	{
-		internal IComponentData State;
 	}
 
 	[Serializable]
@@ -112,14 +110,5 @@ namespace Welririx.Core.Business
 			m_dirty = (bool[])source.m_dirty.Clone();
 			m_null = (bool?[])source.m_null.Clone();
 		}
-
-		public ComponentDataMemento CreateMemento()
-		{
-			T copy = (T)Activator.CreateInstance(typeof(T));
-			copy.CopyFrom(this);
-			return new ComponentDataMemento { State = copy };
-		}
-
-		public void SetMemento(ComponentDataMemento memento) { CopyFrom(memento.State); }
 	}
 }

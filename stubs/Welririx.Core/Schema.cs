@@ -103,7 +103,6 @@ namespace Welririx.Core.Data
 	{
 		private static readonly object s_sync = new object();
 		private static List<SchemaTable> s_tables;
-		private static RelationPool s_relations;
 
 		private static void Build()
 		{
@@ -115,7 +114,6 @@ namespace Welririx.Core.Data
 				}
 				ServerApplication.LoadProductAssemblies();
 				var tables = new List<SchemaTable>();
-				var relations = new RelationPool();
 				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => a.GetName().Name.StartsWith("Welririx")))
 				{
 					foreach (Type type in assembly.GetTypes().Where(t => !t.IsGenericTypeDefinition))
@@ -130,21 +128,13 @@ namespace Welririx.Core.Data
 								tables.Add(table);
 							}
 						}
-						MethodInfo fks = type.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
-						if (fks != null)
-						{
-							object[] args = new object[] { relations };
-							fks.Invoke(null, args);
-						}
 					}
 				}
-				s_relations = relations;
 				s_tables = tables;
 			}
 		}
 
 		public static IList<SchemaTable> Tables { get { Build(); return s_tables; } }
-		public static RelationPool Relations { get { Build(); return s_relations; } }
 
 		public static SchemaTable ByCommonID(string family, string commonID)
 		{
