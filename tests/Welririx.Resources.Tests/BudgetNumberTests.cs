@@ -105,13 +105,7 @@ namespace Welririx.Resources.Tests
 			BudgetNumber debit = Number("A", "B", "C"), credit = Number("D", "B", "C");
 			Ok(debit.Add());
 			Ok(credit.Add());
-			IFiscalYear year = New<IFiscalYear>("FiscalYear");
-			year.FiscalYear = 2031;
-			year.StartDate = new DateTime(2031, 1, 1);
-			year.PeriodType = AccountingPeriodType.Month;
-			FiscalYearCollection years = New<FiscalYearCollection>("FiscalYearCollection");
-			Ok(years.Add(year));
-			Ok(years.AddFiscalYearsAndAccountPeriods());
+			AddYears(Year(2031, new DateTime(2031, 1, 1), AccountingPeriodType.Month, false));
 
 			Journal journal = New<Journal>("Journal");
 			journal.TransactionDateTime = new DateTime(2031, 3, 15);

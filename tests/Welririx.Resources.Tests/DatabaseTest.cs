@@ -30,6 +30,26 @@ namespace Welririx.Resources.Tests
 			return (T)ServerApplication.NewComponent("Welririx.Resources." + name, User);
 		}
 
+		protected IFiscalYear Year(int year, DateTime start, AccountingPeriodType type, bool adjustment)
+		{
+			IFiscalYear fiscalYear = New<IFiscalYear>("FiscalYear");
+			fiscalYear.FiscalYear = year;
+			fiscalYear.StartDate = start;
+			fiscalYear.PeriodType = type;
+			fiscalYear.UsesYearEndAdjPeriod = adjustment;
+			return fiscalYear;
+		}
+
+		protected void AddYears(params IFiscalYear[] years)
+		{
+			FiscalYearCollection collection = New<FiscalYearCollection>("FiscalYearCollection");
+			foreach (IFiscalYear year in years)
+			{
+				Ok(collection.Add(year));
+			}
+			Ok(collection.AddFiscalYearsAndAccountPeriods());
+		}
+
 		protected static void Ok(Result result)
 		{
 			Assert.True(result.IsSuccess, result.Message);

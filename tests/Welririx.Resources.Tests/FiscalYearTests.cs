@@ -7,26 +7,6 @@ namespace Welririx.Resources.Tests
 {
 	public class FiscalYearTests : DatabaseTest
 	{
-		private IFiscalYear Year(int year, DateTime start, AccountingPeriodType type, bool adjustment)
-		{
-			IFiscalYear fiscalYear = New<IFiscalYear>("FiscalYear");
-			fiscalYear.FiscalYear = year;
-			fiscalYear.StartDate = start;
-			fiscalYear.PeriodType = type;
-			fiscalYear.UsesYearEndAdjPeriod = adjustment;
-			return fiscalYear;
-		}
-
-		private void AddYears(params IFiscalYear[] years)
-		{
-			FiscalYearCollection collection = New<FiscalYearCollection>("FiscalYearCollection");
-			foreach (IFiscalYear year in years)
-			{
-				Ok(collection.Add(year));
-			}
-			Ok(collection.AddFiscalYearsAndAccountPeriods());
-		}
-
 		private DataSetPager Periods(int year)
 		{
 			Ok(New<IAccountingPeriodCollection>("AccountingPeriodCollection").LoadAccountPeriods(year, out DataSetPager pager));

@@ -13,13 +13,7 @@ namespace Welririx.Resources.Tests
 
 		protected JournalTest()
 		{
-			IFiscalYear year = New<IFiscalYear>("FiscalYear");
-			year.FiscalYear = 2031;
-			year.StartDate = new DateTime(2031, 1, 1);
-			year.PeriodType = AccountingPeriodType.Month;
-			FiscalYearCollection years = New<FiscalYearCollection>("FiscalYearCollection");
-			Ok(years.Add(year));
-			Ok(years.AddFiscalYearsAndAccountPeriods());
+			AddYears(Year(2031, new DateTime(2031, 1, 1), AccountingPeriodType.Month, false));
 			foreach (int key in new[] { BudgetA, BudgetB, BudgetC })
 			{
 				User.GetProvider().Execute("INSERT INTO resources.budgetnumber (budgetnumberkey, code) VALUES (@p0, @p1)",
