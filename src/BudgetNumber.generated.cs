@@ -304,6 +304,7 @@ namespace Welririx.Resources
 
             if (l_oResult.IsSuccess == true)
             {
+                l_oResult += this.CheckNoSegmentModified();
                 if (l_oResult.IsSuccess == true)
                 {
                     l_oResult += this.UpdateInternal();

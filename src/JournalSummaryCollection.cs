@@ -41,14 +41,13 @@ namespace Welririx.Resources
 
         #region Methods
         /// <summary>
-        /// The result of the generation step is discarded, so this always returns success even when
-        /// the procedure or engine lookup fails.
+        /// Runs the generation step without loading its rows and returns its result.
         /// </summary>
         public Result GenerateJournalSummary(DateTime? fromDateTime, DateTime? toDateTime)
         {
             // Set up return value
             Result oReturnValue = Result.Success;
-            GenerateInternalJournalSummary(fromDateTime, toDateTime, false);
+            oReturnValue = GenerateInternalJournalSummary(fromDateTime, toDateTime, false);
             return oReturnValue;
         }
 

@@ -497,6 +497,7 @@ namespace Welririx.Core.Business
 
 		protected void InternalOnPropertyChanged(string propertyName, object newValue)
 		{
+			UnderlyingDataStore.SetDirtyIfChanged(propertyName, newValue);
 			OnPropertyChanged(this, propertyName, newValue);
 		}
 

@@ -20,6 +20,8 @@ namespace Welririx.Core.Business
 		bool IsNull(string column);
 		/// <summary>True when SetNotNull was called for the column: a filter a collection's parent set.</summary>
 		bool IsSetNotNull(string column);
+		/// <summary>Marks the column dirty when the value differs from what the row held as loaded or stored.</summary>
+		void SetDirtyIfChanged(string column, object value);
 		void ClearDirty();
 		void CopyFrom(IComponentData other);
 	}
@@ -41,6 +43,8 @@ namespace Welririx.Core.Business
 		private bool[] m_dirty;
 		// null: never set, so a column is null when its value is the type's null default.
 		private bool?[] m_null;
+		// The row as last loaded or stored; null for a new row, which held nothing.
+		private T m_held;
 
 		protected ComponentData(int columnCount)
 		{
@@ -101,7 +105,17 @@ namespace Welririx.Core.Business
 			return m_null[i] ?? Component.IsEmptyValue(GetValue(column));
 		}
 
-		public void ClearDirty() { Array.Clear(m_dirty, 0, m_dirty.Length); }
+		public void SetDirtyIfChanged(string column, object value)
+		{
+			if (m_held == null || !Equals(m_held.GetValue(column), value)) SetDirty(column);
+		}
+
+		public void ClearDirty()
+		{
+			Array.Clear(m_dirty, 0, m_dirty.Length);
+			m_held = null; // so the copy keeps no older copy
+			m_held = (T)MemberwiseClone();
+		}
 
 		public void CopyFrom(IComponentData other)
 		{
@@ -109,6 +123,7 @@ namespace Welririx.Core.Business
 			Copy(source, (T)this);
 			m_dirty = (bool[])source.m_dirty.Clone();
 			m_null = (bool?[])source.m_null.Clone();
+			m_held = source.m_held;
 		}
 	}
 }

@@ -200,7 +200,9 @@ namespace Welririx.Core.Data.Engine
 					npgsql.Parameters.Clear();
 					foreach (DBParameter parameter in parameters ?? new DBParameterCollection())
 					{
-						npgsql.Parameters.Add(new NpgsqlParameter(parameter.Name.TrimStart('@'), parameter.Value ?? DBNull.Value));
+						// A date-time of any kind is handed on as its wall-clock value.
+						object value = parameter.Value is DateTime time ? DateTime.SpecifyKind(time, DateTimeKind.Unspecified) : parameter.Value;
+						npgsql.Parameters.Add(new NpgsqlParameter(parameter.Name.TrimStart('@'), value ?? DBNull.Value));
 					}
 					if (command.CommandType == CommandType.StoredProcedure)
 					{

@@ -68,6 +68,32 @@ namespace Welririx.Resources.Tests
 		}
 
 		[Fact]
+		public void UpdateRefusesAChangedSegmentCodeOrSegmentAndKeepsTheRow()
+		{
+			DefineSegments();
+			AddCode(2, "E", DateTime.MinValue);
+			BudgetNumber number = Number("A", "B", "C");
+			Ok(number.Add());
+			Func<BudgetNumber> load = () =>
+			{
+				BudgetNumber loaded = New<BudgetNumber>("BudgetNumber");
+				loaded.Code = "A-B.C";
+				Ok(loaded.LoadByID());
+				return loaded;
+			};
+			BudgetNumber codeChanged = load(), segmentChanged = load();
+			codeChanged.Segment2.Code = "E";
+			IBudgetNumberSegment2 segment = New<IBudgetNumberSegment2>("BudgetNumberSegment2");
+			segment.Code = "E";
+			Ok(segment.LoadByID());
+			segmentChanged.Segment2 = segment;
+
+			Assert.Equal(new[] { (long)ResultCode.BN_NO_MODIFY_SEGCODE_ERR, (long)ResultCode.BN_NO_MODIFY_SEGCODE_ERR },
+				new[] { codeChanged, segmentChanged }.Select(n => n.Update().Code));
+			Assert.Equal(("A-B.C", "B"), (Stored("code", number), Stored("segment2", number)));
+		}
+
+		[Fact]
 		public void AddRefusesMissingDefinitionsUnknownOrExpiredCodesTooLongAndExistingNumbers()
 		{
 			Assert.Equal((long)ResultCode.BN_NOSEGMENT_DEFINED_ERR, Number("A", "B", "C").Add().Code);

@@ -46,14 +46,21 @@ namespace Welririx.Resources.Tests
 		}
 
 		[Fact]
-		public void GenerateRunsTheProcedureWithoutLoading()
+		public void GenerateRunsTheProcedureWithoutLoadingForAUtcBound()
 		{
 			AddJournals();
 			JournalSummaryCollection summaries = New<JournalSummaryCollection>("JournalSummaryCollection");
-			Ok(summaries.GenerateJournalSummary(null, To));
+			Ok(summaries.GenerateJournalSummary(null, DateTime.SpecifyKind(To, DateTimeKind.Utc)));
 
 			Assert.Equal(Expected, Summaries());
 			Assert.Empty(summaries);
+		}
+
+		[Fact]
+		public void GenerateFailsWhenTheProcedureFails()
+		{
+			User.GetProvider().Execute("DROP FUNCTION resources.usp_journalsummary", null);
+			Assert.False(New<JournalSummaryCollection>("JournalSummaryCollection").GenerateJournalSummary(From, To).IsSuccess);
 		}
 
 		[Fact]

@@ -81,6 +81,35 @@ namespace Welririx.Resources.Tests
 			Assert.Empty(Column("journalkey"));
 		}
 
+		[Fact]
+		public void AKeySetOnABudgetNumberChildIsStoredAndCheckedForEffectOnlyWhenItChanges()
+		{
+			Func<int, int> expire = key => User.GetProvider().Execute("UPDATE resources.budgetnumber SET expdate = '2020-01-01' WHERE budgetnumberkey = " + key, null);
+			Journal journal = NewJournal(1m, new DateTime(2031, 3, 15), debit: BudgetB);
+			Ok(journal.Add());
+			Func<Journal> load = () =>
+			{
+				Journal loaded = New<Journal>("Journal");
+				loaded.JournalKey = journal.JournalKey;
+				Ok(loaded.LoadByKey());
+				return loaded;
+			};
+			Journal relinked = load();
+			relinked.DebitBudgetNumber.BudgetNumberKey = BudgetA;
+			Ok(relinked.Update());
+			Assert.Equal(new object[] { BudgetA }, Column("debitbudgetnumberkey"));
+
+			expire(BudgetC);
+			Assert.Equal(2029L, Failure(NewJournal(1m, new DateTime(2031, 3, 15), debit: BudgetC).Add()));
+			Assert.Single(Column("journalkey"));
+
+			expire(BudgetA);
+			Journal old = load();
+			old.Description = "kept";
+			Ok(old.Update());
+			Assert.Equal(new object[] { "kept" }, Column("description"));
+		}
+
 		private static long Failure(Result result)
 		{
 			Assert.False(result.IsSuccess);
