@@ -44,6 +44,14 @@ namespace Welririx.Resources.Tests
 			return number;
 		}
 
+		private BudgetNumber Loaded(string code)
+		{
+			BudgetNumber loaded = New<BudgetNumber>("BudgetNumber");
+			loaded.Code = code;
+			Ok(loaded.LoadByID());
+			return loaded;
+		}
+
 		private object Stored(string column, BudgetNumber number)
 		{
 			return Scalar("SELECT " + column + " FROM resources.budgetnumber WHERE budgetnumberkey = " + number.BudgetNumberKey);
@@ -57,9 +65,7 @@ namespace Welririx.Resources.Tests
 			Ok(number.Add());
 			Assert.Equal(("A-B.C", "A", "B", "C"), (Stored("code", number), Stored("segment1", number), Stored("segment2", number), Stored("segment3", number)));
 
-			BudgetNumber loaded = New<BudgetNumber>("BudgetNumber");
-			loaded.Code = "A-B.C";
-			Ok(loaded.LoadByID());
+			BudgetNumber loaded = Loaded("A-B.C");
 			loaded.Description = "Office supplies";
 			Ok(loaded.ModifyBudgetNumber());
 			Assert.Equal(("Office supplies", "A"), (Stored("descript", number), Stored("segment1", number)));
@@ -74,14 +80,7 @@ namespace Welririx.Resources.Tests
 			AddCode(2, "E", DateTime.MinValue);
 			BudgetNumber number = Number("A", "B", "C");
 			Ok(number.Add());
-			Func<BudgetNumber> load = () =>
-			{
-				BudgetNumber loaded = New<BudgetNumber>("BudgetNumber");
-				loaded.Code = "A-B.C";
-				Ok(loaded.LoadByID());
-				return loaded;
-			};
-			BudgetNumber codeChanged = load(), segmentChanged = load();
+			BudgetNumber codeChanged = Loaded("A-B.C"), segmentChanged = Loaded("A-B.C");
 			codeChanged.Segment2.Code = "E";
 			IBudgetNumberSegment2 segment = New<IBudgetNumberSegment2>("BudgetNumberSegment2");
 			segment.Code = "E";
