@@ -144,93 +144,103 @@ namespace Welririx.Resources
             oResult += BeginTransaction(sTransactionName);
             if (oResult.IsSuccess == true)
             {
-                //If the amount is negative
-                //then swap the debit and credit budget numbers
-                //and make the amount positive
-                if (Amount < 0)
+                try
                 {
-                    Amount = Amount * -1;
-                    int keyTmp = CreditBudgetNumber.BudgetNumberKey;
-                    CreditBudgetNumber.BudgetNumberKey = DebitBudgetNumber.BudgetNumberKey;
-                    DebitBudgetNumber.BudgetNumberKey = keyTmp;
-
-                }
-
-                if(oResult.IsSuccess == true)
-                {
-                    // The period lookup runs only when either value is unset. If both are already
-                    // set, neither is checked against the transaction date.
-                    if ((this.FiscalYear <= NullDefault.IntDefault) || (this.AccountingPeriod <= NullDefault.IntDefault))
+                    //If the amount is negative
+                    //then swap the debit and credit budget numbers
+                    //and make the amount positive
+                    if (Amount < 0)
                     {
-                        IAccountingPeriodCollection otempAccountingPeriodCollection = ServerApplication.NewComponent(m_ACCOUNTINGPERIODSMoniker, UserInfo) as IAccountingPeriodCollection;
-                        if (otempAccountingPeriodCollection != null)
+                        Amount = Amount * -1;
+                        int keyTmp = CreditBudgetNumber.BudgetNumberKey;
+                        CreditBudgetNumber.BudgetNumberKey = DebitBudgetNumber.BudgetNumberKey;
+                        DebitBudgetNumber.BudgetNumberKey = keyTmp;
+
+                    }
+
+                    if(oResult.IsSuccess == true)
+                    {
+                        // The period lookup runs only when either value is unset. If both are already
+                        // set, neither is checked against the transaction date.
+                        if ((this.FiscalYear <= NullDefault.IntDefault) || (this.AccountingPeriod <= NullDefault.IntDefault))
                         {
-                            int fiscalYear = NullDefault.IntDefault;
-                            int accountingPeriod = NullDefault.IntDefault;
-                            oResult += otempAccountingPeriodCollection.GetFiscalYearAndAccountPeriod(this.TransactionDateTime, out fiscalYear, out  accountingPeriod);
-                            if (oResult.IsSuccess == true)
+                            IAccountingPeriodCollection otempAccountingPeriodCollection = ServerApplication.NewComponent(m_ACCOUNTINGPERIODSMoniker, UserInfo) as IAccountingPeriodCollection;
+                            if (otempAccountingPeriodCollection != null)
                             {
-                                // A sentinel for either value means no period covers the date, and
-                                // this is reported as a single error.
-                                if ((fiscalYear != NullDefault.IntDefault) && (accountingPeriod != NullDefault.IntDefault))
+                                int fiscalYear = NullDefault.IntDefault;
+                                int accountingPeriod = NullDefault.IntDefault;
+                                oResult += otempAccountingPeriodCollection.GetFiscalYearAndAccountPeriod(this.TransactionDateTime, out fiscalYear, out  accountingPeriod);
+                                if (oResult.IsSuccess == true)
                                 {
-                                    // A value the caller set must match the one derived from the
-                                    // transaction date. A mismatch adds an error, which leads to
-                                    // rollback below. An unset value is filled in from the date
-                                    // instead.
-                                    if (this.FiscalYear > NullDefault.IntDefault)
+                                    // A sentinel for either value means no period covers the date, and
+                                    // this is reported as a single error.
+                                    if ((fiscalYear != NullDefault.IntDefault) && (accountingPeriod != NullDefault.IntDefault))
                                     {
-                                        if (this.FiscalYear != fiscalYear)
+                                        // A value the caller set must match the one derived from the
+                                        // transaction date. A mismatch adds an error, which leads to
+                                        // rollback below. An unset value is filled in from the date
+                                        // instead.
+                                        if (this.FiscalYear > NullDefault.IntDefault)
                                         {
-                                            oResult += new Result(this, 6872995, ResultSeverity.Error, "Invalid Fiscal Year assigned.");
+                                            if (this.FiscalYear != fiscalYear)
+                                            {
+                                                oResult += new Result(this, 6872995, ResultSeverity.Error, "Invalid Fiscal Year assigned.");
+                                            }
+                                        }
+                                        else
+                                        {
+                                            this.FiscalYear = (int)fiscalYear;
+                                        }
+
+                                        if (this.AccountingPeriod > NullDefault.IntDefault)
+                                        {
+                                            if (this.AccountingPeriod != accountingPeriod)
+                                            {
+                                                oResult += new Result(this, 6872994, ResultSeverity.Error, "Invalid Accounting Period assigned.");
+                                            }
+                                        }
+                                        else
+                                        {
+                                            this.AccountingPeriod = (int)accountingPeriod;
                                         }
                                     }
                                     else
                                     {
-                                        this.FiscalYear = (int)fiscalYear;
+                                        oResult += new Result(this, 6872000, ResultSeverity.Error, "No Fiscal Year and Accounting Period is defined for the Transaction Date: " + this.TransactionDateTime.ToLongDateString());
                                     }
 
-                                    if (this.AccountingPeriod > NullDefault.IntDefault)
-                                    {
-                                        if (this.AccountingPeriod != accountingPeriod)
-                                        {
-                                            oResult += new Result(this, 6872994, ResultSeverity.Error, "Invalid Accounting Period assigned.");
-                                        }
-                                    }
-                                    else
-                                    {
-                                        this.AccountingPeriod = (int)accountingPeriod;
-                                    }
                                 }
-                                else
-                                {
-                                    oResult += new Result(this, 6872000, ResultSeverity.Error, "No Fiscal Year and Accounting Period is defined for the Transaction Date: " + this.TransactionDateTime.ToLongDateString());
-                                }
-
+                            }
+                            else
+                            {
+                                oResult += new Result(this, 6872999, ResultSeverity.Fatal, "Unable to create AccountingPeriodCollection component in AddJournal().");
                             }
                         }
-                        else
-                        {
-                            oResult += new Result(this, 6872999, ResultSeverity.Fatal, "Unable to create AccountingPeriodCollection component in AddJournal().");
-                        }
+                    }
+                    // Any error from the steps above, including a failed period lookup, stops the
+                    // insert. The transaction is then rolled back, not committed.
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult += AddInternal();
+                    }
+
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult += CommitTransaction(sTransactionName);
+                    }
+                    else
+                    {
+                        // The rollback result is added to the existing errors so the caller still sees
+                        // why the add failed.
+                        oResult += RollBackTransaction(sTransactionName);
                     }
                 }
-                // Any error from the steps above, including a failed period lookup, stops the
-                // insert. The transaction is then rolled back, not committed.
-                if (oResult.IsSuccess == true)
+                catch(Exception ex)
                 {
-                    oResult += AddInternal();
-                }
-
-                if (oResult.IsSuccess == true)
-                {
-                    oResult += CommitTransaction(sTransactionName);
-                }
-                else
-                {
-                    // The rollback result is added to the existing errors so the caller still sees
-                    // why the add failed.
+                    // An exception thrown during the period lookup or the insert still rolls back the
+                    // open transaction, as in Update and Delete.
                     oResult += RollBackTransaction(sTransactionName);
+                    oResult += new Result(2031, ResultSeverity.Fatal, ex);
                 }
             }
             return oResult;
