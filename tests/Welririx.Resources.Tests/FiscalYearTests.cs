@@ -61,6 +61,12 @@ namespace Welririx.Resources.Tests
 			Assert.Contains(collection.AddFiscalYearsAndAccountPeriods(), e => e.Code == 6838998);
 			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM resources.fiscalyear WHERE fiscalyear >= 2031"));
 			Assert.Equal(4L, Scalar("SELECT COUNT(*) FROM resources.accountingperiod WHERE startdate >= '2031-01-01'"));
+
+			// A year with no period type is refused as a whole, not added without periods.
+			FiscalYearCollection zero = New<FiscalYearCollection>("FiscalYearCollection");
+			zero.Add(Year(2033, new DateTime(2033, 1, 1), AccountingPeriodType.Zero, false));
+			Assert.Contains(zero.AddFiscalYearsAndAccountPeriods(), e => e.Code == 28010);
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM resources.fiscalyear WHERE fiscalyear >= 2031"));
 		}
 
 		[Fact]
