@@ -134,7 +134,7 @@ namespace Welririx.Resources
 					catch(Exception e)
 					{
 						res += RollBackTransaction("D_1031_6840");			    
-						res += new Result(2033, ResultSeverity.Failure,e);
+						res += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Failure,e);
 					}
 
 				}

@@ -164,7 +164,7 @@ namespace Welririx.Resources
 					{
 						rTemp = GetChild("Welririx.Resources.FiscalYear", "FiscalYear", ref newKey, true);
 					}
-					if (rTemp[0].Code == 30)
+					if (rTemp[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
 					{
 						((IFiscalYearBase)newKey).FiscalYearKey = this._accountingPeriodBaseData.FISCALYEARKEY;
 					}
@@ -521,7 +521,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ADDBY":
@@ -549,7 +549,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -577,7 +577,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "FISCALYEARKEY":
@@ -605,7 +605,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -633,7 +633,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -661,7 +661,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "PERIOD":
@@ -689,7 +689,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "STARTDATE":
@@ -717,7 +717,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "YEARENDADJPERIODFLAG":
@@ -745,7 +745,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -233,7 +233,7 @@ namespace Welririx.Resources {
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Failure, 
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Failure, 
 					                    LoadLocalString("Component_ErrorInvalidValue",new string[3]{name,"System.Int32",Convert.ToString(value)}));
 					}
 
@@ -271,7 +271,7 @@ namespace Welririx.Resources {
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Failure, 
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Failure, 
 					                    LoadLocalString("Component_ErrorInvalidValue",new string[3]{name,"System.Int32",Convert.ToString(value)}));
 					}
 

@@ -188,7 +188,7 @@ namespace Welririx.Resources
 
                 Result result = GetChild("Welririx.Resources.JournalSummaryCollection", "CreditJournalSummaries", ref child);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IJournalSummaryCollectionBase)child).CreditBudgetNumber = this._budgetNumberBaseData.BUDGETNUMBERKEY;
                 }
@@ -208,7 +208,7 @@ namespace Welririx.Resources
 
                 Result result = GetChild("Welririx.Resources.JournalSummaryCollection", "DebitJournalSummaries", ref child);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IJournalSummaryCollectionBase)child).DebitBudgetNumber = this._budgetNumberBaseData.BUDGETNUMBERKEY;
                 }
@@ -275,7 +275,7 @@ namespace Welririx.Resources
 
                 Result result = GetChild("Welririx.Cashiering.DrawerGenerationCollection", "DrawerGenOverFKBugetNum", ref child);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IDrawerGenerationCollectionBase)child).OverageBudgetNumber = this._budgetNumberBaseData.BUDGETNUMBERKEY;
                 }
@@ -295,7 +295,7 @@ namespace Welririx.Resources
 
                 Result result = GetChild("Welririx.Cashiering.DrawerGenerationCollection", "DrawerGenShortFKBugetNum", ref child);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IDrawerGenerationCollectionBase)child).ShortageBudgetNumber = this._budgetNumberBaseData.BUDGETNUMBERKEY;
                 }
@@ -409,7 +409,7 @@ namespace Welririx.Resources
 
                 Result result = GetChild("Welririx.Cashiering.CashDrawerCollection", "OverageFKBudgetNum", ref child);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((ICashDrawerCollectionBase)child).OverageBudgetNumber = this._budgetNumberBaseData.BUDGETNUMBERKEY;
                 }
@@ -441,7 +441,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment1", "Segment1", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT1;
                 }
@@ -511,7 +511,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment10", "Segment10", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT10;
                 }
@@ -581,7 +581,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment11", "Segment11", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT11;
                 }
@@ -651,7 +651,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment12", "Segment12", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT12;
                 }
@@ -721,7 +721,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment13", "Segment13", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT13;
                 }
@@ -791,7 +791,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment14", "Segment14", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT14;
                 }
@@ -861,7 +861,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment15", "Segment15", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT15;
                 }
@@ -931,7 +931,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment2", "Segment2", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT2;
                 }
@@ -1001,7 +1001,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment3", "Segment3", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT3;
                 }
@@ -1071,7 +1071,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment4", "Segment4", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT4;
                 }
@@ -1141,7 +1141,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment5", "Segment5", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT5;
                 }
@@ -1211,7 +1211,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment6", "Segment6", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT6;
                 }
@@ -1281,7 +1281,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment7", "Segment7", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT7;
                 }
@@ -1351,7 +1351,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment8", "Segment8", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT8;
                 }
@@ -1421,7 +1421,7 @@ namespace Welririx.Resources
 
                 result = GetChild("Welririx.Resources.BudgetNumberSegment9", "Segment9", ref child, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((IComponentCode)child).Code = this._budgetNumberBaseData.SEGMENT9;
                 }
@@ -1479,7 +1479,7 @@ namespace Welririx.Resources
 
                 Result result = GetChild("Welririx.Cashiering.CashDrawerCollection", "ShortageBudgetnumberFKBudgetNumber", ref child);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((ICashDrawerCollectionBase)child).ShortageBudgetNumber = this._budgetNumberBaseData.BUDGETNUMBERKEY;
                 }
@@ -2831,7 +2831,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -2863,7 +2863,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
 
                     break;
@@ -2896,7 +2896,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
 
                     break;
@@ -2936,7 +2936,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -2968,7 +2968,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3000,7 +3000,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
 
                     break;
@@ -3032,7 +3032,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
 
                     break;
@@ -3064,7 +3064,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3096,7 +3096,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
 
                     break;
@@ -3128,7 +3128,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3160,7 +3160,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3192,7 +3192,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3224,7 +3224,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3256,7 +3256,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3288,7 +3288,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3320,7 +3320,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3352,7 +3352,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3384,7 +3384,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3416,7 +3416,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3448,7 +3448,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3480,7 +3480,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3512,7 +3512,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3544,7 +3544,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;
@@ -3576,7 +3576,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        resResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        resResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 
                     break;

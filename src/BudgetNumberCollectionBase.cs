@@ -837,7 +837,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             }
             break;
           case "SEGMENT1":
@@ -861,7 +861,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT10":
@@ -885,7 +885,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT11":
@@ -909,7 +909,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT12":
@@ -933,7 +933,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT13":
@@ -957,7 +957,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT14":
@@ -981,7 +981,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT15":
@@ -1005,7 +1005,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT2":
@@ -1029,7 +1029,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT3":
@@ -1053,7 +1053,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT4":
@@ -1077,7 +1077,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT5":
@@ -1101,7 +1101,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT6":
@@ -1125,7 +1125,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT7":
@@ -1149,7 +1149,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT8":
@@ -1173,7 +1173,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
           case "SEGMENT9":
@@ -1197,7 +1197,7 @@ namespace Welririx.Resources
             }
             else
             {
-              eResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+              eResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             }
             break;
         default:

@@ -96,7 +96,7 @@ namespace Welririx.Resources
 				catch (Exception x)
 				{
 					result += this.RollBackTransaction("D_1031_6823");
-					result += new Result(2033, ResultSeverity.Error, x);
+					result += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Error, x);
 				}
 			}
 			return result;

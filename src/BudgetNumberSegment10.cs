@@ -119,7 +119,7 @@ namespace Welririx.Resources
 				catch ( Exception e )
 				{
 					result += RollBackTransaction ( "D_1031_6811" );
-					result += new Result ( 2033 , ResultSeverity.Error , e );	
+					result += new Result ( (long)ResultCode.DEL_ERR , ResultSeverity.Error , e );	
 				}
 			}
 

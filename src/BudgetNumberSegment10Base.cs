@@ -382,7 +382,7 @@ namespace Welririx.Resources
 							_budgetNumberSegment10BaseData.SetNotNull ( "ADDBY" );						
 					}
 					else
-						result += new Result ( 28011 , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.String" , Convert.ToString ( value ) ) );					
+						result += new Result ( (long)ResultCode.Component_ErrorInvalidValue , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.String" , Convert.ToString ( value ) ) );					
 					break;
 				
 				case "ADDDTTM":					
@@ -403,7 +403,7 @@ namespace Welririx.Resources
 							_budgetNumberSegment10BaseData.SetNotNull ( "ADDDTTM" );						
 					}
 					else
-						result += new Result ( 28011 , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.DateTime" , Convert.ToString ( value ) ) );					
+						result += new Result ( (long)ResultCode.Component_ErrorInvalidValue , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.DateTime" , Convert.ToString ( value ) ) );					
 					break;
 				
 				case "CODE":					
@@ -425,7 +425,7 @@ namespace Welririx.Resources
 							_budgetNumberSegment10BaseData.SetNotNull ( "CODE" );						
 					}
 					else
-						result += new Result ( 28011 , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.String" , Convert.ToString ( value ) ) );					
+						result += new Result ( (long)ResultCode.Component_ErrorInvalidValue , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.String" , Convert.ToString ( value ) ) );					
 					break;
 				
 				case "DESCRIPT":					
@@ -446,7 +446,7 @@ namespace Welririx.Resources
 							_budgetNumberSegment10BaseData.SetNotNull ( "DESCRIPT" );						
 					}
 					else
-						result += new Result ( 28011 , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.String" , Convert.ToString ( value ) ) );					
+						result += new Result ( (long)ResultCode.Component_ErrorInvalidValue , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.String" , Convert.ToString ( value ) ) );					
 					break;
 				
 				case "EFFDATE":					
@@ -467,7 +467,7 @@ namespace Welririx.Resources
 							_budgetNumberSegment10BaseData.SetNotNull ( "EFFDATE" );						
 					}
 					else
-						result += new Result ( 28011 , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.DateTime" , Convert.ToString ( value ) ) );					
+						result += new Result ( (long)ResultCode.Component_ErrorInvalidValue , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.DateTime" , Convert.ToString ( value ) ) );					
 					break;
 				
 				case "EXPDATE":					
@@ -488,7 +488,7 @@ namespace Welririx.Resources
 							_budgetNumberSegment10BaseData.SetNotNull ( "EXPDATE" );						
 					}
 					else
-						result += new Result ( 28011 , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.DateTime" , Convert.ToString ( value ) ) );					
+						result += new Result ( (long)ResultCode.Component_ErrorInvalidValue , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.DateTime" , Convert.ToString ( value ) ) );					
 					break;
 				
 				case "MODBY":					
@@ -509,7 +509,7 @@ namespace Welririx.Resources
 							_budgetNumberSegment10BaseData.SetNotNull ( "MODBY" );						
 					}
 					else
-						result += new Result ( 28011 , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.String" , Convert.ToString ( value ) ) );					
+						result += new Result ( (long)ResultCode.Component_ErrorInvalidValue , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.String" , Convert.ToString ( value ) ) );					
 					break;
 				
 				case "MODDTTM":					
@@ -530,7 +530,7 @@ namespace Welririx.Resources
 							_budgetNumberSegment10BaseData.SetNotNull ( "MODDTTM" );						
 					}
 					else
-						result += new Result ( 28011 , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.DateTime" , Convert.ToString ( value ) ) );					
+						result += new Result ( (long)ResultCode.Component_ErrorInvalidValue , ResultSeverity.Error , LoadLocalString ( "Component_ErrorInvalidValue" , name , "System.DateTime" , Convert.ToString ( value ) ) );					
 					break;
 
 				default:

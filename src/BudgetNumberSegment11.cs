@@ -139,7 +139,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{				
 					rs += RollBackTransaction("D_1031_6813");
-					rs += new Result(2033, ResultSeverity.Error, e);
+					rs += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Error, e);
 				}
 			}
 			return rs;

@@ -170,7 +170,7 @@ namespace Welririx.Resources
                 {
                     result += this.RollBackTransaction("D_1031_6815");
                     // Delete uses its own error code, distinct from Add and Update.
-                    result += new Result(2033, ResultSeverity.Error, ex);
+                    result += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Error, ex);
                 }
             }
 

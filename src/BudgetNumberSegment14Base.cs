@@ -185,7 +185,7 @@ namespace Welririx.Resources
                         _budgetNumberSegment14BaseData.SetNotNull("ADDBY");
                 }
                 else
-                    result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                 break;
             case "ADDDTTM": 
                 if (CanAutoLoad(name))
@@ -204,7 +204,7 @@ namespace Welririx.Resources
                         _budgetNumberSegment14BaseData.SetNotNull("ADDDTTM");
                 }
                 else
-                    result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                    result = new Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                 break;
             case "CODE":
                 if (value is string)
@@ -224,7 +224,7 @@ namespace Welririx.Resources
                         _budgetNumberSegment14BaseData.SetNotNull("CODE");
                 }
                 else
-                    result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                 break;
             case "DESCRIPT": 
                 if (CanAutoLoad(name))
@@ -243,7 +243,7 @@ namespace Welririx.Resources
                         _budgetNumberSegment14BaseData.SetNotNull("DESCRIPT");
                 }
                 else
-                    result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                 break;
             case "EFFDATE": 
                 if (CanAutoLoad(name))
@@ -262,7 +262,7 @@ namespace Welririx.Resources
                         _budgetNumberSegment14BaseData.SetNotNull("EFFDATE");
                 }
                 else
-                    result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                    result = new Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                 break;
             case "EXPDATE": 
                 if (CanAutoLoad(name))
@@ -281,7 +281,7 @@ namespace Welririx.Resources
                         _budgetNumberSegment14BaseData.SetNotNull("EXPDATE");
                 }
                 else
-                    result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                    result = new Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                 break;
             case "MODBY": 
                 if (CanAutoLoad(name))
@@ -300,7 +300,7 @@ namespace Welririx.Resources
                         _budgetNumberSegment14BaseData.SetNotNull("MODBY");
                 }
                 else
-                    result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                 break;
             case "MODDTTM": 
                 if (CanAutoLoad(name))
@@ -319,7 +319,7 @@ namespace Welririx.Resources
                         _budgetNumberSegment14BaseData.SetNotNull("MODDTTM");
                 }
                 else
-                    result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                    result = new Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                 break;
             default: result = base.SetDataValue(name, value); ; break;
             }

@@ -122,7 +122,7 @@ namespace Welririx.Resources
         {
           // An exception rolls back the delete before error 2033 is appended.
           result = result + RollBackTransaction("D_1031_6821");
-          result = result + new Result(2033, ResultSeverity.Error, e);
+          result = result + new Result((long)ResultCode.DEL_ERR, ResultSeverity.Error, e);
         }
       }
 

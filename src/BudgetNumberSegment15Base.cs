@@ -362,7 +362,7 @@ namespace Welririx.Resources
             }
           }
           else
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         break;
         case "ADDDTTM":
           if (CanAutoLoad(name))
@@ -385,7 +385,7 @@ namespace Welririx.Resources
             }
           }
           else
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         break;
         case "CODE":
           if (value is System.String)
@@ -409,7 +409,7 @@ namespace Welririx.Resources
             }
           }
           else
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         break;
         case "DESCRIPT":
           if (CanAutoLoad(name))
@@ -432,7 +432,7 @@ namespace Welririx.Resources
             }
           }
           else
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         break;
         case "EFFDATE":
           if (CanAutoLoad(name))
@@ -455,7 +455,7 @@ namespace Welririx.Resources
             }
           }
           else
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         break;
         case "EXPDATE":
           if (CanAutoLoad(name))
@@ -478,7 +478,7 @@ namespace Welririx.Resources
             }
           }
           else
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         break;
         case "MODBY":
           if (CanAutoLoad(name))
@@ -501,7 +501,7 @@ namespace Welririx.Resources
             }
           }
           else
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         break;
         case "MODDTTM":
           if (CanAutoLoad(name))
@@ -524,7 +524,7 @@ namespace Welririx.Resources
             }
           }
           else
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         break;
         default:
           result = base.SetDataValue(name, value);

@@ -113,7 +113,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					result += RollBackTransaction("D_1031_6795");
-					result += new Welririx.Core.Result(2033, ResultSeverity.Error, e);
+					result += new Welririx.Core.Result((long)ResultCode.DEL_ERR, ResultSeverity.Error, e);
 				}
 			}
 			return result;

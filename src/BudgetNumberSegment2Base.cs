@@ -422,7 +422,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L /*Component_ErrorInvalidValue*/, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.String", Convert.ToString(value) }));
 					}
                     break;
                 }
@@ -449,7 +449,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L /*Component_ErrorInvalidValue*/, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
                     break;
                 }
@@ -478,7 +478,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L /*Component_ErrorInvalidValue*/, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.String", Convert.ToString(value) }));
 					}
                     break;
                 }
@@ -505,7 +505,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L /*Component_ErrorInvalidValue*/, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.String", Convert.ToString(value) }));
 					}
                      break;
                 }
@@ -532,7 +532,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L /*Component_ErrorInvalidValue*/, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
                     break;
                 }
@@ -559,7 +559,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L /*Component_ErrorInvalidValue*/, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
                     break;
                 }
@@ -586,7 +586,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L /*Component_ErrorInvalidValue*/, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.String", Convert.ToString(value) }));
 					}
                     break;
                 }
@@ -613,7 +613,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L /*Component_ErrorInvalidValue*/, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue",new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
                      break;
                 }

@@ -105,7 +105,7 @@ namespace Welririx.Resources
 				catch (Exception value)
 				{
 					result += RollBackTransaction("D_1031_6797");
-					result += new Result(2033L, ResultSeverity.Fatal, value);
+					result += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Fatal, value);
 				}
 			}
 			return result;

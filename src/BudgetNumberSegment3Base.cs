@@ -430,7 +430,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result += new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+						result += new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 						{
 							name,
 							"System.String",
@@ -462,7 +462,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result += new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+						result += new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 						{
 							name,
 							"System.DateTime",
@@ -493,7 +493,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result += new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+						result += new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 						{
 							name,
 							"System.String",
@@ -525,7 +525,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result += new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+						result += new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 						{
 							name,
 							"System.String",
@@ -557,7 +557,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result += new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+						result += new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 						{
 							name,
 							"System.DateTime",
@@ -589,7 +589,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result += new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+						result += new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 						{
 							name,
 							"System.DateTime",
@@ -621,7 +621,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result += new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+						result += new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 						{
 							name,
 							"System.String",
@@ -653,7 +653,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result += new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+						result += new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 						{
 							name,
 							"System.DateTime",

@@ -113,7 +113,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					result = result + RollBackTransaction("D_1031_6799");
-					result = result + new Result(2033,
+					result = result + new Result((long)ResultCode.DEL_ERR,
 						ResultSeverity.Error,
 						ex);
 				}

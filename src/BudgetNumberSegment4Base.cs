@@ -358,7 +358,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-					result=new Result(28011L, ResultSeverity.Error, base.LoadLocalString(
+					result=new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(
 					"Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -384,7 +384,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-					result=new Result(28011L, ResultSeverity.Error, base.LoadLocalString(
+					result=new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(
 					"Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -412,7 +412,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-					result=new Result(28011L, ResultSeverity.Error, base.LoadLocalString(
+					result=new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(
 					"Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -438,7 +438,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-					result=new Result(28011L, ResultSeverity.Error, base.LoadLocalString(
+					result=new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(
 					"Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -464,7 +464,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-					result=new Result(28011L, ResultSeverity.Error, base.LoadLocalString(
+					result=new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(
 					"Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -490,7 +490,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-					result=new Result(28011L, ResultSeverity.Error, base.LoadLocalString(
+					result=new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(
 					"Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -516,7 +516,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-					result=new Result(28011L, ResultSeverity.Error, base.LoadLocalString(
+					result=new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(
 					"Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -542,7 +542,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-					result=new Result(28011L, ResultSeverity.Error, base.LoadLocalString(
+					result=new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(
 					"Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;

@@ -161,7 +161,7 @@ namespace Welririx.Resources
 				catch(Exception exception)
 				{
 					returnValue += RollBackTransaction("D_1031_6801");	
-					returnValue += new Result(2033, ResultSeverity.Normal, exception);
+					returnValue += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Normal, exception);
 				}
 			}
 

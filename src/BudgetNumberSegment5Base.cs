@@ -533,7 +533,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Normal,
+						returnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Normal,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
@@ -555,7 +555,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Normal,
+						returnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Normal,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
@@ -578,7 +578,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Normal,
+						returnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Normal,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
@@ -600,7 +600,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Normal,
+						returnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Normal,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
@@ -622,7 +622,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Normal,
+						returnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Normal,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
@@ -644,7 +644,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Normal,
+						returnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Normal,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
@@ -666,7 +666,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Normal,
+						returnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Normal,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
@@ -688,7 +688,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Normal,
+						returnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Normal,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;

@@ -131,7 +131,7 @@ namespace Welririx.Resources
 				catch(Exception e)
 				{
 					result += RollBackTransaction("D_1031_6803");
-					result += new Result(2033, ResultSeverity.Error, e);
+					result += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Error, e);
 				}
 			}
 			return result;

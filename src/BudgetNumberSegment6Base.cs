@@ -445,7 +445,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))) ;
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))) ;
 					}
 					break;
 				}	
@@ -478,7 +478,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))) ;
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))) ;
 					}
 					break;
 				}	
@@ -509,7 +509,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))) ;
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))) ;
 					}
 					break;
 				}	
@@ -542,7 +542,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))) ;
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))) ;
 					}
 					break;
 				}	
@@ -575,7 +575,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))) ;
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))) ;
 					}
 					break;
 				}	
@@ -608,7 +608,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))) ;
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))) ;
 					}
 					break;
 				}	
@@ -641,7 +641,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))) ;
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))) ;
 					}
 					break;
 				}	
@@ -674,7 +674,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))) ;
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))) ;
 					}
 					break;
 				}	

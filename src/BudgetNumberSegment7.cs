@@ -103,7 +103,7 @@ namespace Welririx.Resources
                 catch (Exception ex)
                 {
                     result += RollBackTransaction("D_1031_6805");
-                    result += new Result(2033L, ResultSeverity.Error, ex);
+                    result += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Error, ex);
                 }
             }
             return result;

@@ -146,7 +146,7 @@ namespace Welririx.Resources
 					result += this.RollBackTransaction("D_1031_6807");
 
 					result += new Result(
-									 2033,
+									 (long)ResultCode.DEL_ERR,
 									 ResultSeverity.Error, ex);
 				}
 

@@ -347,7 +347,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-											28011,
+											(long)ResultCode.Component_ErrorInvalidValue,
 											ResultSeverity.Error,
 											
 											base.LoadLocalString("Component_ErrorInvalidValue",
@@ -381,7 +381,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-											28011,
+											(long)ResultCode.Component_ErrorInvalidValue,
 											ResultSeverity.Error,
 											
 											base.LoadLocalString("Component_ErrorInvalidValue",
@@ -416,7 +416,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-											28011,
+											(long)ResultCode.Component_ErrorInvalidValue,
 											ResultSeverity.Error,
 											
 											base.LoadLocalString("Component_ErrorInvalidValue",
@@ -450,7 +450,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-											28011,
+											(long)ResultCode.Component_ErrorInvalidValue,
 											ResultSeverity.Error,
 											
 											base.LoadLocalString("Component_ErrorInvalidValue",
@@ -484,7 +484,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-											28011,
+											(long)ResultCode.Component_ErrorInvalidValue,
 											ResultSeverity.Error,
 											
 											base.LoadLocalString("Component_ErrorInvalidValue",
@@ -518,7 +518,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-											28011,
+											(long)ResultCode.Component_ErrorInvalidValue,
 											ResultSeverity.Error,
 											
 											base.LoadLocalString("Component_ErrorInvalidValue",
@@ -552,7 +552,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-											28011,
+											(long)ResultCode.Component_ErrorInvalidValue,
 											ResultSeverity.Error,
 											
 											base.LoadLocalString("Component_ErrorInvalidValue",
@@ -586,7 +586,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-											28011,
+											(long)ResultCode.Component_ErrorInvalidValue,
 											ResultSeverity.Error,
 											
 											base.LoadLocalString("Component_ErrorInvalidValue",

@@ -107,7 +107,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					result += base.RollBackTransaction("D_1031_6809");
-					result += new Result(2033L, ResultSeverity.Error, e);
+					result += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Error, e);
 				}
 			}
 			return result;

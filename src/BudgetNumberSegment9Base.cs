@@ -500,7 +500,7 @@ namespace Welririx.Resources
 						param[0] = name;
 						param[1] = "System.String";
 						param[2] = System.Convert.ToString(value);
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
 					}
 					break;
 				case("ADDDTTM"):
@@ -524,7 +524,7 @@ namespace Welririx.Resources
 						param[0] = name;
 						param[1] = "System.DateTime";
 						param[2] = System.Convert.ToString(value);
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
 					}
 					break;
 				case("CODE"):
@@ -550,7 +550,7 @@ namespace Welririx.Resources
 						param[0] = name;
 						param[1] = "System.String";
 						param[2] = System.Convert.ToString(value);
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
 					}
 					break;
 				case("DESCRIPT"):
@@ -574,7 +574,7 @@ namespace Welririx.Resources
 						param[0] = name;
 						param[1] = "System.String";
 						param[2] = System.Convert.ToString(value);
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
 					}
 					break;
 				case("EFFDATE"):
@@ -598,7 +598,7 @@ namespace Welririx.Resources
 						param[0] = name;
 						param[1] = "System.DateTime";
 						param[2] = System.Convert.ToString(value);
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
 					}
 					break;
 				case("EXPDATE"):
@@ -622,7 +622,7 @@ namespace Welririx.Resources
 						param[0] = name;
 						param[1] = "System.DateTime";
 						param[2] = System.Convert.ToString(value);
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
 					}
 					break;
 				case("MODBY"):
@@ -646,7 +646,7 @@ namespace Welririx.Resources
 						param[0] = name;
 						param[1] = "System.String";
 						param[2] = System.Convert.ToString(value);
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
 					}
 					break;
 				case("MODDTTM"):
@@ -670,7 +670,7 @@ namespace Welririx.Resources
 						param[0] = name;
 						param[1] = "System.DateTime";
 						param[2] = System.Convert.ToString(value);
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", param));
 					}
 					break;
 				default:

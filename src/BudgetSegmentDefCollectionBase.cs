@@ -229,7 +229,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Critical,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
 

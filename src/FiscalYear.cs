@@ -230,7 +230,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					res += RollBackTransaction("D_1031_6838");
-					res += new Result(2033, Welririx.Core.ResultSeverity.Severe, ex);
+					res += new Result((long)ResultCode.DEL_ERR, Welririx.Core.ResultSeverity.Severe, ex);
 				}
 			}
 

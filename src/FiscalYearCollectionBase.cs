@@ -213,7 +213,7 @@ namespace Welririx.Resources
 					else
 					{
 						//Throw error about property needing to be the proper type.
-						res = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -314,7 +314,7 @@ namespace Welririx.Resources
                 catch(Exception ex)
                 {
                     oResult += RollBackTransaction("D_1031_6872");
-                    oResult += new Result(2033, ResultSeverity.Fatal, ex);
+                    oResult += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Fatal, ex);
                 }
             }
             return oResult;

@@ -127,7 +127,7 @@ namespace Welririx.Resources
                     _journalBaseData.SetNotNull("CREDITBUDGETNUMBERKEY");
                 }
                 result = base.GetChild("Welririx.Resources.BudgetNumber", "CreditBudgetNumber", ref compRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)compRef).BudgetNumberKey = _journalBaseData.CREDITBUDGETNUMBERKEY;
                 }
@@ -182,7 +182,7 @@ namespace Welririx.Resources
                     _journalBaseData.SetNotNull("DEBITBUDGETNUMBERKEY");
                 }
                 result = base.GetChild("Welririx.Resources.BudgetNumber", "DebitBudgetNumber", ref compRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)compRef).BudgetNumberKey = _journalBaseData.DEBITBUDGETNUMBERKEY;
                 }
@@ -467,7 +467,7 @@ namespace Welririx.Resources
                     _journalBaseData.SetNotNull("JOURNALSUMMARYKEY");
                 }
                 result = base.GetChild("Welririx.Resources.JournalSummary", "JournalSummary", ref compRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)DBResultCode.SuccessLoadObjectNew)
                 {
                     ((Welririx.Resources.IJournalSummaryBase)(Welririx.Resources.IJournalSummary)compRef).JournalSummaryKey = _journalBaseData.JOURNALSUMMARYKEY;
                 }
@@ -1310,7 +1310,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 case "ADDBY":
                     if (CanAutoLoad(name))
@@ -1333,7 +1333,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "ADDDTTM":
                     if (CanAutoLoad(name))
@@ -1356,7 +1356,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 case "AMOUNT":
                     if (CanAutoLoad(name))
@@ -1379,7 +1379,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
                     break;
                 case "CREDITBUDGETNUMBERKEY":
                     if (CanAutoLoad(name))
@@ -1402,7 +1402,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 case "DEBITBUDGETNUMBERKEY":
                     if (CanAutoLoad(name))
@@ -1425,7 +1425,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 case "DESCRIPTION":
                     if (CanAutoLoad(name))
@@ -1448,7 +1448,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "FISCALYEAR":
                     if (CanAutoLoad(name))
@@ -1471,7 +1471,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 case "JOURNALKEY":
                     if (value is Int64)
@@ -1495,7 +1495,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
                     break;
                 case "JOURNALRUNKEY":
                     if (CanAutoLoad(name))
@@ -1518,7 +1518,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 case "JOURNALSUMMARYKEY":
                     if (CanAutoLoad(name))
@@ -1541,7 +1541,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
                     break;
                 case "MODBY":
                     if (CanAutoLoad(name))
@@ -1564,7 +1564,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "MODDTTM":
                     if (CanAutoLoad(name))
@@ -1587,7 +1587,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 case "MULTIDISTRIBUTIOLNALFLAG":
                     if (CanAutoLoad(name))
@@ -1610,7 +1610,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "ORIGIN":
                     if (CanAutoLoad(name))
@@ -1637,7 +1637,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "TAXINCLUSIVEFLAG":
                     if (CanAutoLoad(name))
@@ -1660,7 +1660,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "TRANSACTIONBY":
                     if (CanAutoLoad(name))
@@ -1683,7 +1683,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "TRANSACTIONDTTM":
                     if (CanAutoLoad(name))
@@ -1706,7 +1706,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 case "TRANSACTIONNUMBER":
                     if (CanAutoLoad(name))
@@ -1729,7 +1729,7 @@ namespace Welririx.Resources
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
+                        result = new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
                     break;
                 default:
                     result = base.SetDataValue(name, value);

@@ -389,7 +389,7 @@ namespace Welririx.Resources
 					else
 					{
 						oResult = new Result(
-							28011, ResultSeverity.Fatal, 
+							(long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, 
 							this.LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
@@ -422,7 +422,7 @@ namespace Welririx.Resources
 					else
 					{
 						oResult = new Result(
-							28011, ResultSeverity.Fatal, 
+							(long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, 
 							this.LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
@@ -454,7 +454,7 @@ namespace Welririx.Resources
 					else
 					{
 						oResult = new Result(
-							28011, ResultSeverity.Fatal, 
+							(long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, 
 							this.LoadLocalString("Component_ErrorInvalidValue", name,"System.Int64",Convert.ToString(value)));
 					}
 					break;
@@ -487,7 +487,7 @@ namespace Welririx.Resources
 					else
 					{
 						oResult = new Result(
-							28011, ResultSeverity.Fatal, 
+							(long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, 
 							this.LoadLocalString("Component_ErrorInvalidValue", name,"System.Int64",Convert.ToString(value)));
 					}
 					break;

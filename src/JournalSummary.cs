@@ -170,7 +170,7 @@ namespace Welririx.Resources
                 {
 
                     oReturnValue = oReturnValue.Add(RollBackTransaction(DeleteSavePoint));
-                    oReturnValue = oReturnValue.Add(new Result(2033, ResultSeverity.Critical, oException));
+                    oReturnValue = oReturnValue.Add(new Result((long)ResultCode.DEL_ERR, ResultSeverity.Critical, oException));
 
                 }
 

@@ -185,7 +185,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                 _journalSummaryBaseData.SetNotNull("CREDITBUDGETNUMBER");
             }
             __result = GetChild("Welririx.Resources.BudgetNumber", "CreditBudgetNumber", ref value, true);
-            if (__result[0].Code == 30L) {
+            if (__result[0].Code == (long)DBResultCode.SuccessLoadObjectNew) {
                 // No children found, but they wanted to create one automatically.
                 ((IBudgetNumberBase)(IBudgetNumber) value).BudgetNumberKey=_journalSummaryBaseData.CREDITBUDGETNUMBER;
             }
@@ -232,7 +232,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                 _journalSummaryBaseData.SetNotNull("DEBITBUDGETNUMBER");
             }
             __result = GetChild("Welririx.Resources.BudgetNumber", "DebitBudgetNumber", ref value, true);
-            if (__result[0].Code == 30L) {
+            if (__result[0].Code == (long)DBResultCode.SuccessLoadObjectNew) {
                 // No children found, but they wanted to create one automatically.
                 ((IBudgetNumberBase)(IBudgetNumber) value).BudgetNumberKey=_journalSummaryBaseData.DEBITBUDGETNUMBER;
             }
@@ -329,7 +329,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
         get {
             Welririx.Core.Business.IComponent __child = null;
             Welririx.Core.Result __result = GetChild("Welririx.Resources.JournalCollection", "Journals", ref __child);
-            if (__result[0].Code == 30L) {
+            if (__result[0].Code == (long)DBResultCode.SuccessLoadObjectNew) {
                 // No children found, but they wanted to create one automatically.
                 ((Welririx.Resources.IJournalCollectionBase)(Welririx.Resources.IJournalCollection)__child).JournalSummary=this._journalSummaryBaseData.JOURNALSUMMARYKEY;
             }
@@ -759,7 +759,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -780,7 +780,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -801,7 +801,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -822,7 +822,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -843,7 +843,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -864,7 +864,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -885,7 +885,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -906,7 +906,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -927,7 +927,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -948,7 +948,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -969,7 +969,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -990,7 +990,7 @@ public abstract class JournalSummaryBase: Welririx.Core.Business.Component, IJou
                         }
                     }
                     else {
-                        __result=new Welririx.Core.Result(28011L,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        __result=new Welririx.Core.Result((long)ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 }

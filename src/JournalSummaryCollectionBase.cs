@@ -74,7 +74,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oReturnValue = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oReturnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "DEBITBUDGETNUMBER":
@@ -100,7 +100,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oReturnValue = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oReturnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "JOURNALSUMMARYKEY":
@@ -126,7 +126,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oReturnValue = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
+                        oReturnValue = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int64", Convert.ToString(value)));
                     }
                     break;
                 default:
