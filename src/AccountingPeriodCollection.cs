@@ -55,7 +55,7 @@ namespace Welririx.Resources
 				loadOpCol.Add(new IDOperativeByCommonID(sProductFamily, "AccountingPeriod.Period"));
 
 				//where parameters
-				whereOpCol.Add(new IDOperativeByCommonID(sProductFamily, "AccountingPeriod.FiscalYear.FiscalYear", ComparisonOperator.Equal, (object)p_iFiscalYear));
+				whereOpCol.Add(new IDOperativeByCommonID(sProductFamily, "AccountingPeriod.FiscalYear.FiscalYear", ComparisonOperator.Equal, p_iFiscalYear));
 				// The period whose key is 1 is always left out of the list.
 				whereOpCol.Add(new IDOperativeByCommonID(sProductFamily, "AccountingPeriod.AccountingPeriodKey", ComparisonOperator.NotEqual, 1));
 				//order by columns

@@ -189,7 +189,7 @@ namespace Welririx.Resources
                                         }
                                         else
                                         {
-                                            this.FiscalYear = (int)fiscalYear;
+                                            this.FiscalYear = fiscalYear;
                                         }
 
                                         if (this.AccountingPeriod > NullDefault.IntDefault)
@@ -201,7 +201,7 @@ namespace Welririx.Resources
                                         }
                                         else
                                         {
-                                            this.AccountingPeriod = (int)accountingPeriod;
+                                            this.AccountingPeriod = accountingPeriod;
                                         }
                                     }
                                     else
