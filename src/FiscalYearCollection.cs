@@ -226,16 +226,13 @@ namespace Welririx.Resources
 		/// <returns></returns>
 		private Result AddAccountingPeriods(AccountingPeriodType p_PeriodType, int p_iFiscalYearKey, DateTime p_dtStartDate, bool p_bUsesYearEndAdjPeriod)
 		{
-			int iErrorLimit = NullDefault.IntDefault;
+			int iPeriod = NullDefault.IntDefault;
 			Result res = Result.Success;
 			IAccountingPeriod oAccountingPeriod;
 			IAccountingPeriod oAccountingPeriodAdj;
 
-			// Prepare error limit
-			iErrorLimit = (int) p_PeriodType;
-
 			// Add regular Account Periods
-			for (iErrorLimit = 0; iErrorLimit < (int) p_PeriodType; iErrorLimit++)
+			for (iPeriod = 0; iPeriod < (int) p_PeriodType; iPeriod++)
 			{
 				oAccountingPeriod = (IAccountingPeriod) ServerApplication.NewComponent(m_ACCOUNTINGPERIODMoniker, base.UserInfo);
 				if (oAccountingPeriod != null)
@@ -243,7 +240,7 @@ namespace Welririx.Resources
 					oAccountingPeriod.FiscalYear.FiscalYearKey = p_iFiscalYearKey;
 					oAccountingPeriod.IsYearEndAdjPeriod = false;
 					// Period numbers are 1-based. With Month and 12 periods they run from 1 to 12.
-					oAccountingPeriod.Period = iErrorLimit + 1;
+					oAccountingPeriod.Period = iPeriod + 1;
 
 					// Ensure start date moves in right interval
 					switch (p_PeriodType)
@@ -256,21 +253,21 @@ namespace Welririx.Resources
 							// last period, so day-of-month clamping does not pile up. For example,
 							// a Quarter year starting Jan 31 gives Jan 31, Apr 30, Jul 31 and Oct
 							// 31.
-							oAccountingPeriod.StartDate = p_dtStartDate.AddMonths(iErrorLimit * 3);
+							oAccountingPeriod.StartDate = p_dtStartDate.AddMonths(iPeriod * 3);
 							break;
 						case AccountingPeriodType.Month:
-							oAccountingPeriod.StartDate = p_dtStartDate.AddMonths(iErrorLimit);
+							oAccountingPeriod.StartDate = p_dtStartDate.AddMonths(iPeriod);
 							break;
 						case AccountingPeriodType.FourWeek:
 							// Fixed-day periods can drift from the calendar year. With FourWeek
 							// and 13 periods, the last one starts on day 336.
-							oAccountingPeriod.StartDate = p_dtStartDate.AddDays(iErrorLimit * 28);
+							oAccountingPeriod.StartDate = p_dtStartDate.AddDays(iPeriod * 28);
 							break;
 						case AccountingPeriodType.Bi_Weekly:
-							oAccountingPeriod.StartDate = p_dtStartDate.AddDays(iErrorLimit * 14);
+							oAccountingPeriod.StartDate = p_dtStartDate.AddDays(iPeriod * 14);
 							break;
 						case AccountingPeriodType.Week:
-							oAccountingPeriod.StartDate = p_dtStartDate.AddDays(iErrorLimit * 7);
+							oAccountingPeriod.StartDate = p_dtStartDate.AddDays(iPeriod * 7);
 							break;
 					}
 
@@ -297,7 +294,7 @@ namespace Welririx.Resources
 			{
 				// The adjustment period is created only after every regular period succeeded and
 				// the count is above NullDefault.IntDefault.
-				if ((p_bUsesYearEndAdjPeriod) && (iErrorLimit > NullDefault.IntDefault))
+				if ((p_bUsesYearEndAdjPeriod) && (iPeriod > NullDefault.IntDefault))
 				{
 					oAccountingPeriodAdj = (IAccountingPeriod) ServerApplication.NewComponent(m_ACCOUNTINGPERIODMoniker, base.UserInfo);
 					if (oAccountingPeriodAdj != null)
@@ -306,7 +303,7 @@ namespace Welririx.Resources
 						oAccountingPeriodAdj.IsYearEndAdjPeriod = true;
 						// Numbered one after the last regular period. With 12 monthly periods,
 						// this is period 13.
-						oAccountingPeriodAdj.Period = iErrorLimit + 1;
+						oAccountingPeriodAdj.Period = iPeriod + 1;
 						// Starts on the last day of the fiscal year. A start of Jul 1, 2024 gives
 						// Jun 30, 2025.
 						oAccountingPeriodAdj.StartDate = p_dtStartDate.AddYears(1).AddDays(-1);

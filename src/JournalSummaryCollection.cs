@@ -45,18 +45,12 @@ namespace Welririx.Resources
         /// </summary>
         public Result GenerateJournalSummary(DateTime? fromDateTime, DateTime? toDateTime)
         {
-            // Set up return value
-            Result oReturnValue = Result.Success;
-            oReturnValue = GenerateInternalJournalSummary(fromDateTime, toDateTime, false);
-            return oReturnValue;
+            return GenerateInternalJournalSummary(fromDateTime, toDateTime, false);
         }
 
         public Result GenerateAndLoadJournalSummary(DateTime? fromDateTime, DateTime? toDateTime)
         {
-            // Set up return value
-            Result oReturnValue = Result.Success;
-            oReturnValue = GenerateInternalJournalSummary(fromDateTime, toDateTime, true);
-            return oReturnValue;
+            return GenerateInternalJournalSummary(fromDateTime, toDateTime, true);
 
         }
 
@@ -93,19 +87,19 @@ namespace Welririx.Resources
                         // procedure is called with no arguments.
                         if (fromDateTime.HasValue)
                         {
-                             DBParameter param3 = new DBParameter("@FromDateTime", fromDateTime);
-                                param3.Direction = ParameterDirection.Input;
-                                param3.Destination = DBParameter.ParameterDestination.Database;
-                                parameters.Add(param3);
+                             DBParameter fromDateTimeParameter = new DBParameter("@FromDateTime", fromDateTime);
+                                fromDateTimeParameter.Direction = ParameterDirection.Input;
+                                fromDateTimeParameter.Destination = DBParameter.ParameterDestination.Database;
+                                parameters.Add(fromDateTimeParameter);
 
                         }
                         
                         if (toDateTime.HasValue)
                         {
-                            DBParameter param4 = new DBParameter("@ToDateTime", toDateTime);
-                                param4.Direction = ParameterDirection.Input;
-                                param4.Destination = DBParameter.ParameterDestination.Database;
-                                parameters.Add(param4);
+                            DBParameter toDateTimeParameter = new DBParameter("@ToDateTime", toDateTime);
+                                toDateTimeParameter.Direction = ParameterDirection.Input;
+                                toDateTimeParameter.Destination = DBParameter.ParameterDestination.Database;
+                                parameters.Add(toDateTimeParameter);
 
                         }
 
