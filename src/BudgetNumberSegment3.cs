@@ -46,12 +46,12 @@ namespace Welririx.Resources
 						result += RollBackTransaction("A_1031_6797");
 					}
 				}
-				catch (Exception value)
+				catch (Exception ex)
 				{
 					result += RollBackTransaction("A_1031_6797");
 					// An exception still rolls back first, then the result gets a fatal entry with
 					// code 2031 (update uses 2032, delete 2033).
-					result += new Result(2031L, ResultSeverity.Fatal, value);
+					result += new Result(2031L, ResultSeverity.Fatal, ex);
 				}
 			}
 			return result;
@@ -75,10 +75,10 @@ namespace Welririx.Resources
 						result += RollBackTransaction("U_1031_6797");
 					}
 				}
-				catch (Exception value)
+				catch (Exception ex)
 				{
 					result += RollBackTransaction("U_1031_6797");
-					result += new Result(2032L, ResultSeverity.Fatal, value);
+					result += new Result(2032L, ResultSeverity.Fatal, ex);
 				}
 			}
 			return result;
@@ -102,10 +102,10 @@ namespace Welririx.Resources
 						result += RollBackTransaction("D_1031_6797");
 					}
 				}
-				catch (Exception value)
+				catch (Exception ex)
 				{
 					result += RollBackTransaction("D_1031_6797");
-					result += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Fatal, value);
+					result += new Result((long)ResultCode.DEL_ERR, ResultSeverity.Fatal, ex);
 				}
 			}
 			return result;
